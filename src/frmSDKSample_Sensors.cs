@@ -174,6 +174,7 @@ namespace GxPictureSample
                         lblBitsPerPixel.Text = objGxPictureInterface.BitsPerPixel.ToString();
                         lblSource.Text         = "DIGEXAM";
                         lblName.Text           = strImagePath;
+                        pcbImage.ImageLocation = strImagePath;
                         lblHDI.Text            = strNA;
                         break;
                     //Digital
