@@ -341,8 +341,8 @@ namespace GxPictureSample.Tests
             enterRow(5);
             Assert.True(waitFor(() => lstBoxes.Contains("Message: DPI Not supported by SDK")), "no message on the row");
 
-            lstBoxes.Clear();
             click("btnStartDevice");
+            lstBoxes.Clear();
             dropImage();
             Assert.True(waitFor(() => lstBoxes.Contains("Message: DPI Not supported by SDK")), "no message on the image");
             Assert.NotEqual("Image Acquired", text("lblStatus"));
