@@ -241,7 +241,7 @@ namespace GxPictureSample
                 DataColumn dcIndex = new DataColumn("Index", System.Type.GetType("System.Int32"));
                 DataColumn dcDeviceID = new DataColumn("Device ID", System.Type.GetType("System.Int32"));
                 DataColumn dcDeviceName = new DataColumn("Device Name", System.Type.GetType("System.String"));
-                DataColumn dcFrAzName = new DataColumn("Friendly Name", System.Type.GetType("System.String"));
+                DataColumn dcFriendlyName = new DataColumn("Friendly Name", System.Type.GetType("System.String"));
                 DataColumn dcModality = new DataColumn("Modality", System.Type.GetType("System.String"));
                 // The installed flag is kept as the text "Yes" or "No" rather than as a bool, so
                 // sorting and filtering work on those strings.
@@ -253,7 +253,7 @@ namespace GxPictureSample
                 dtDevice.Columns.Add(dcIndex);
                 dtDevice.Columns.Add(dcDeviceID);
                 dtDevice.Columns.Add(dcDeviceName);
-                dtDevice.Columns.Add(dcFrAzName);
+                dtDevice.Columns.Add(dcFriendlyName);
                 dtDevice.Columns.Add(dcModality);
                 dtDevice.Columns.Add(dcIsInstalled);
                 dtDevice.Columns.Add(dcSerialNumber);
@@ -338,7 +338,7 @@ namespace GxPictureSample
             {
                 // The argument is passed straight through to Select. getDeviceList passes a device
                 // ID to the same Select call.
-                objGxPictureCtrl.Select((short)iIndex);
+                objGxPictureCtrl.Select(iIndex);
             }
             catch (Exception ex)
             {
