@@ -131,10 +131,10 @@ namespace GxPictureSample
             try
             {
                 //depending on the selected device state set the correcsponding Image properties
-                switch (iSelectedID)
+                switch ((DeviceID)iSelectedID)
                 {
                     //Directview
-                    case 4:
+                    case DeviceID.GXIMAGE_ACQUSITION_DDE:
                         lblProjection.Text     = objGxPictureInterface.Projection;
                         lblMaxHist.Text        = strNA;
                         lblMinHist.Text        = strNA;
@@ -156,7 +156,7 @@ namespace GxPictureSample
                         lblHDI.Text            = strNA;
                         break;
                     //Gx-EV
-                    case 8:
+                    case DeviceID.GXIMAGE_ACQUSITION_DIGEXAM:
                         lblProjection.Text     = strNA;
                         lblMaxHist.Text        = strNA;
                         lblMinHist.Text        = strNA;
@@ -178,7 +178,7 @@ namespace GxPictureSample
                         lblHDI.Text            = strNA;
                         break;
                     //Digital
-                    case 7:
+                    case DeviceID.GXIMAGE_ACQUSITION_EHD:
                         lblProjection.Text     = strNA;
                         lblDose.Text           = objGxPictureInterface.ExposureDose.ToString();
                         lblkV.Text             = strNA;
@@ -200,7 +200,7 @@ namespace GxPictureSample
                         pcbImage.ImageLocation = strImagePath;
                         break;
                     //Transform XPR
-                    case 10:
+                    case DeviceID.GXIMAGE_ACQUSITION_GXS700:
                         lblProjection.Text     = strNA;
                         lblDose.Text           = objGxPictureInterface.ExposureDose.ToString();
                         lblkV.Text             = strNA;
@@ -222,7 +222,7 @@ namespace GxPictureSample
                         pcbImage.ImageLocation = strImagePath;
                         break;
                     //Gx-S
-                    case 2:
+                    case DeviceID.GXIMAGE_ACQUSITION_VISUALIX:
                         lblProjection.Text     = strNA;
                         lblDose.Text           = strNA;
                         lblkV.Text             = strNA;
@@ -295,12 +295,12 @@ namespace GxPictureSample
             {
                 // This reads the field rather than the argument given to getSelectedDeviceDetails.
                 // A call with 0 therefore still reports the status of the selected device.
-                switch (iSelectedDeviceID)
+                switch ((DeviceID)iSelectedDeviceID)
                 {
                     //direct view, digital, transform
-                    case 4:
-                    case 7:
-                    case 10:
+                    case DeviceID.GXIMAGE_ACQUSITION_DDE:
+                    case DeviceID.GXIMAGE_ACQUSITION_EHD:
+                    case DeviceID.GXIMAGE_ACQUSITION_GXS700:
                         //if registeed serial numbe is there in the global registration data, then connected
                         if (objaxGxPictureCtrl.SerialNumber.Length > 0)
                         {
@@ -312,7 +312,7 @@ namespace GxPictureSample
                         }
                         break;
                     //gx-ev
-                    case 8:
+                    case DeviceID.GXIMAGE_ACQUSITION_DIGEXAM:
                         //if registeed serial numbe is there in the global registration data as well as SN doesnt
                         //report 'unplugged', then connected
                         if ((objaxGxPictureCtrl.SerialNumber.Length > 0) && (!objaxGxPictureCtrl.SerialNumber.Equals("unplugged")))
@@ -325,7 +325,7 @@ namespace GxPictureSample
                         }
                         break;
                     //gx-s
-                    case 2:
+                    case DeviceID.GXIMAGE_ACQUSITION_VISUALIX:
                         //if registeed serial numbe is there in the global registration data as well as SN doesnt
                         //report '0000000000', which is interpreted as NOT connected, then connected
                         if ((objaxGxPictureCtrl.SerialNumber.Length > 0) && (!objaxGxPictureCtrl.SerialNumber.Equals("0000000000")))
@@ -366,7 +366,7 @@ namespace GxPictureSample
                 iImageAcquiredDeviceId = iSelectedDeviceID = (Int16)(e.nSource);
 
                 //Dental
-                if (iSelectedDeviceID == 5)
+                if (iSelectedDeviceID == (Int16)DeviceID.GXIMAGE_ACQUSITION_DPI)
                 {
                     //display message box with message
                     MessageBox.Show("DPI Not supported by SDK", "Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -441,12 +441,14 @@ namespace GxPictureSample
                 iSelectedDeviceID = Convert.ToInt16(dgvDeviceList.Rows[e.RowIndex].Cells[1].Value);
 
                 //older devices only get selected
-                if ((iSelectedDeviceID == 3) || (iSelectedDeviceID == 1) || (iSelectedDeviceID == 9))
+                if ((iSelectedDeviceID == (Int16)DeviceID.GXIMAGE_ACQUSITION_FWT) ||
+                    (iSelectedDeviceID == (Int16)DeviceID.GXIMAGE_ACQUSITION_DENOPTIX) ||
+                    (iSelectedDeviceID == (Int16)DeviceID.GXIMAGE_ACQUSITION_QUADSCANNER))
                 {
                     //select the device
                     objGxPictureInterface.selectDevice(iSelectedDeviceID);
                 }
-                else if (iSelectedDeviceID == 5) //dental
+                else if (iSelectedDeviceID == (Int16)DeviceID.GXIMAGE_ACQUSITION_DPI) //dental
                 {
                     //select the device
                     objGxPictureInterface.selectDevice(iSelectedDeviceID);
@@ -463,7 +465,7 @@ namespace GxPictureSample
                     if (iSelectedDeviceID != iImageAcquiredDeviceId)
                     {
                         //if not clear the device details
-                        getSelectedDeviceDetails(0);
+                        getSelectedDeviceDetails((Int16)DeviceID.GXIMAGE_ACQUSITION_UNKNOWN);
                     }
                     else
                     {
